@@ -1,5 +1,5 @@
 /*
- * Declares the state of AsyncConrdinator: an AutoResetEvent, which lets one waiting thread through
+ * Declares AsyncConrdinator and its state, released by Dispose: an AutoResetEvent, which lets one waiting thread through
  * per Set, and a count of waiters.
  */
 using System;
@@ -10,8 +10,15 @@ namespace Runtime.Thread
     public partial class AsyncConrdinator : IDisposable
     {
         #region Field
-        private AutoResetEvent m_waiterLock; //An auto reset event
+        private AutoResetEvent m_waiterLock = new AutoResetEvent(false); //An auto reset event
         private int m_waiters; //Count of Waiters
+        #endregion
+
+        #region Method
+        public void Dispose()
+        {
+            m_waiterLock.Dispose();
+        }
         #endregion
     }
 }
